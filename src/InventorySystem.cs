@@ -2418,7 +2418,7 @@ public class InventorySystem : MonoBehaviour
 			Icon = "icon_tailshort_grey",
 			OnClickEvent = "Apply Standard Grey Tail",
 			Level = 4, 
-			Seq = 5, 
+			Seq = 8, 
 			
 			BasicRating = 1.0f,
 			CuteRating = 0.4f,
