@@ -79,8 +79,10 @@ static class Program {
 		clamp.gameObject.SendMessage("GetAngle", target.position);
 		clamp.gameObject.SendMessage("ClampRadius");
 		Console.WriteLine("ClampToRadius: clamped to {0}", clamp.clampedPosition);
+		string shot = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "example-shot.png");
+		System.IO.File.Delete(shot);
 		screenshots.screenshot("example-shot");
-		Console.WriteLine("ScreenshotHelper: saved {0}", System.IO.Path.Combine(System.IO.Path.GetTempPath(), "example-shot.png"));
+		Console.WriteLine("ScreenshotHelper: {0} saved: {1}", shot, System.IO.File.Exists(shot));
 
 		// The custom actions, entered as PlayMaker enters them.
 		Fsm fsm = fsmComponent.Fsm;
