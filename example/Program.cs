@@ -53,6 +53,10 @@ static class Program {
 		GameObject child = new GameObject();
 		child.transform.parent = owner.transform;
 
+		// What the game's own screens saved: two wings the player owns.
+		PlayerPrefs.SetInt("Wing Curl Pink", 1);
+		PlayerPrefs.SetInt("Wing Evil", 1);
+
 		Send("Awake");
 		Send("Start");
 
@@ -74,6 +78,7 @@ static class Program {
 		Console.WriteLine("Next mission: {0}, {1} objectives", missions.GetCurrentMissionName(), missions.GetNumberOfObjectivesInCurrentMission());
 		Console.WriteLine("Inventory: {0} coats, first {1} ({2}, {3}, level {4})", inventory.GetInventoryItemsByCategoryCount("Coat"), inventory.GetInventoryItemIdByCategoryAndIndex("Coat", 0), inventory.GetInventoryItemIconByCategoryAndIndex("Coat", 0), inventory.GetInventoryItemOnClickEventByCategoryAndIndex("Coat", 0), inventory.GetInventoryItemLevelByCategoryAndIndex("Coat", 0));
 		Console.WriteLine("Ratings of Coat White: basic {0}, cute {1}, cool {2}, fancy {3}, funky {4}, natural {5}", inventory.GetInventoryItemBasicRatingById("Coat White"), inventory.GetInventoryItemCuteRatingById("Coat White"), inventory.GetInventoryItemCoolRatingById("Coat White"), inventory.GetInventoryItemFancyRatingById("Coat White"), inventory.GetInventoryItemFunkyRatingById("Coat White"), inventory.GetInventoryItemNaturalRatingById("Coat White"));
+		Console.WriteLine("Owned wings: {0}", string.Join(", ", inventory.GetInventoryItemsByCategory("Wing", false).ConvertAll(item => item.Id)));
 		speed.gameObject.SendMessage("CalcSpeed", 6f);
 		Console.WriteLine("CalculateSpeed: speed at 6 is {0}", speed.finalSpeed);
 		clamp.gameObject.SendMessage("GetAngle", target.position);

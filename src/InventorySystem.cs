@@ -312,9 +312,14 @@ public class InventorySystem : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Runs after LoadInventory. owned stays empty unless ids are added here.
+	/// Runs after LoadInventory. An item is owned when the game has saved the int 1 under its Id.
 	/// </summary>
 	private void LoadOwnedList() { 
+		foreach (InventoryItem item in allInventoryItems) {
+			if (PlayerPrefs.GetInt(item.Id) == 1) {
+				owned.Add(item.Id);
+			}
+		}
 	}
 
 	/// <summary>
@@ -2409,8 +2414,6 @@ public class InventorySystem : MonoBehaviour
 			NaturalRating = 0.8f
 		});
 
-		// This item shares Seq 5 with "Tail Long Blonde", so the order of those two after sorting
-		// is not fixed.
 		allInventoryItems.Add(new InventoryItem() { 
 			Id = "Tail Grey",
 			Category = "Tail",

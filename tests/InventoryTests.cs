@@ -1,4 +1,5 @@
 using System.Linq;
+using UnityEngine;
 using Xunit;
 
 public class InventoryTests {
@@ -23,12 +24,28 @@ public class InventoryTests {
 	}
 
 	[Fact]
-	public void AnUnknownCategoryIsEmptyAndNoOwnedItemsAreListed() {
+	public void AnUnknownCategoryIsEmpty() {
 		InventorySystem inventory = Scene.Start<InventorySystem>();
 
 		Assert.Equal(0, inventory.GetInventoryItemsByCategoryCount("Hat"));
 		Assert.Empty(inventory.GetInventoryItemsByCategory("coat"));
-		Assert.Empty(inventory.GetInventoryItemsByCategory("Coat", false));
+	}
+
+	[Fact]
+	public void ListsOnlyTheSavedOwnedItemsWhenAllowAllIsFalse() {
+		PlayerPrefs.SetInt("Wing Evil", 1);
+		PlayerPrefs.SetInt("Wing Curl Pink", 1);
+		PlayerPrefs.SetInt("Wing Plain Blue", 0);
+		try {
+			InventorySystem inventory = Scene.Start<InventorySystem>();
+
+			Assert.Equal(new[] { "Wing Curl Pink", "Wing Evil" }, inventory.GetInventoryItemsByCategory("Wing", false).Select(item => item.Id));
+			Assert.Empty(inventory.GetInventoryItemsByCategory("Coat", false));
+		}
+		finally {
+			PlayerPrefs.SetInt("Wing Evil", 0);
+			PlayerPrefs.SetInt("Wing Curl Pink", 0);
+		}
 	}
 
 	[Fact]
