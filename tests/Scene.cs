@@ -1,8 +1,8 @@
 using UnityEngine;
 using Xunit;
 
-// The engine's statics (Screen, Time, the main camera, the loaded level) are shared, so tests run
-// one at a time.
+// The engine's statics (Screen, Time, the main camera, the loaded level, PlayerPrefs) are shared,
+// so tests run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>Does the engine's part: puts a script on a new GameObject and sends Awake and Start.</summary>
