@@ -28,8 +28,7 @@ public class LookAt : MonoBehaviour {
 			// Replacing the target's y with our own keeps the rotation about the vertical axis
 			// only.
 			Vector3 updatedTarget = new Vector3(target.position.x, transform.position.y, target.position.z);
-			// The smooth branch points forward at the target, while the other branch points
-			// -forward (the back) at it.
+			// Both branches point forward at the target.
 			if (smooth)
 			{
 				// Look at and dampen the rotation
@@ -41,7 +40,7 @@ public class LookAt : MonoBehaviour {
 			else
 			{
 				// Just lookat
-				_myTransform.rotation = Quaternion.FromToRotation(-Vector3.forward, (new Vector3(updatedTarget.x, updatedTarget.y, updatedTarget.z) - _myTransform.position).normalized);
+				_myTransform.rotation = Quaternion.FromToRotation(Vector3.forward, (new Vector3(updatedTarget.x, updatedTarget.y, updatedTarget.z) - _myTransform.position).normalized);
 			}
 
 		}

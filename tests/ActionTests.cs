@@ -89,7 +89,7 @@ public class ActionTests {
 	}
 
 	[Fact]
-	public void FsmIsEnabledFindsTheFsmByNameAndSendsItsState() {
+	public void FsmIsEnabledFindsTheFsmByNameOnEachEntryAndSendsItsState() {
 		owner.GetComponent<PlayMakerFSM>().FsmName = "Main";
 		PlayMakerFSM menu = owner.AddComponent<PlayMakerFSM>();
 		menu.FsmName = "Menu";
@@ -100,6 +100,9 @@ public class ActionTests {
 		Assert.False(action.storeResult.Value);
 		Assert.Same(isNotEnabled, fsm.LastEvent);
 		Assert.True(action.Finished);
+
+		action.fsmName.Value = "Gone";
+		Assert.Contains("Missing FsmComponent!", ErrorsOf(action.OnEnter));
 
 		action.fsmName.Value = "";
 		action.OnEnter();

@@ -54,7 +54,7 @@ public class ScriptTests {
 	}
 
 	[Fact]
-	public void LookAtWithoutSmoothTurnsItsBackAtOnceAndWithoutTargetNotAtAll() {
+	public void LookAtWithoutSmoothFacesTheTargetAtOnceAndWithoutTargetNotAtAll() {
 		LookAt look = Scene.Start<LookAt>();
 		look.smooth = false;
 		look.gameObject.SendMessage("LateUpdate");
@@ -63,7 +63,7 @@ public class ScriptTests {
 		look.target = new GameObject().transform;
 		look.target.position = new Vector3(10f, 3f, 0f);
 		look.gameObject.SendMessage("LateUpdate");
-		AssertNear(new Vector3(-1f, 0f, 0f), look.transform.rotation * Vector3.forward);
+		AssertNear(new Vector3(1f, 0f, 0f), look.transform.rotation * Vector3.forward);
 	}
 
 	[Fact]

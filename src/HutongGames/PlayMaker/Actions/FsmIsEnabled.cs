@@ -35,6 +35,7 @@ namespace HutongGames.PlayMaker.Actions
                 return;
             // With a name, the first FSM whose name matches exactly is used; an empty name takes
             // the first PlayMakerFSM on the object.
+            fsmComponent = null;
             if (!string.IsNullOrEmpty(fsmName.Value))
             {
                 var fsms = go.GetComponents<PlayMakerFSM>();
