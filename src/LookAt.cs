@@ -40,7 +40,7 @@ public class LookAt : MonoBehaviour {
 			else
 			{
 				// Just lookat
-				_myTransform.rotation = Quaternion.FromToRotation(Vector3.forward, (new Vector3(updatedTarget.x, updatedTarget.y, updatedTarget.z) - _myTransform.position).normalized);
+				_myTransform.rotation = Quaternion.FromToRotation(Vector3.forward, (updatedTarget - _myTransform.position).normalized);
 			}
 
 		}
