@@ -5,8 +5,6 @@ namespace HutongGames.PlayMaker {
 	public class FsmBool {
 		public bool Value { get; set; }
 
-		public bool IsNone { get; set; }
-
 		public static implicit operator FsmBool(bool value) {
 			return new FsmBool { Value = value };
 		}
@@ -30,8 +28,6 @@ namespace HutongGames.PlayMaker {
 
 	public class FsmString {
 		public string Value { get; set; }
-
-		public bool IsNone { get; set; }
 	}
 
 	public class FsmGameObject {

@@ -31,10 +31,6 @@ namespace UnityEngine {
 			return new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
 		}
 
-		public static Vector3 operator -(Vector3 a) {
-			return new Vector3(-a.x, -a.y, -a.z);
-		}
-
 		public static implicit operator System.Numerics.Vector3(Vector3 v) {
 			return new System.Numerics.Vector3(v.x, v.y, v.z);
 		}
